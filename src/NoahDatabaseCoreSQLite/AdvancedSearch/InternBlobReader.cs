@@ -15,10 +15,10 @@ namespace NoahDatabaseCoreSQLite.AdvancedSearch
             try
             {
                 // ReadBytes returns fewer bytes at end of stream rather than throwing.
-                byte[] a = this.ReadBytes(count);
+                byte[] bytes = this.ReadBytes(count);
                 // Encoding.Default is the machine's ANSI code page on .NET Framework, so results
                 // depend on system locale; text after the first null is dropped.
-                return System.Text.Encoding.Default.GetString(a).Split("\0".ToCharArray())[0];
+                return System.Text.Encoding.Default.GetString(bytes).Split("\0".ToCharArray())[0];
             }
             catch (Exception)
             {
